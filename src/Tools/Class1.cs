@@ -1,0 +1,7 @@
+namespace Calletia.PelveRex.Tools
+{
+    public class Class1
+    {
+        
+    }
+}
