@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Furion.DatabaseAccessor;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 

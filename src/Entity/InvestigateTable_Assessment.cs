@@ -1,4 +1,3 @@
-using Furion.DatabaseAccessor;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using Furion.DatabaseAccessor;
 namespace Calletia.PelveRex.Entity
 {
 	/// <summary>

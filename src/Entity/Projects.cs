@@ -1,4 +1,3 @@
-using Calletia.Core.Entity;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
