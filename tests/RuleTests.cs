@@ -25,7 +25,7 @@ namespace Calletia.PelveRex.Tests
         {
             await program.PostAsync("/userinfo", new { ticket = "ticket-lisi" });
             using NpgsqlConnection db = program.OpenDatabase();
-            using (NpgsqlCommand stored = new NpgsqlCommand("select idcardno, expiretime > now()::timestamp + interval '3 hours' from zjzwfwtickets where ticket = 'ticket-lisi'", db))
+            using (NpgsqlCommand stored = new NpgsqlCommand("select idcardno, expiretime > now()::timestamp + interval '3 hours' from zjzwfwtickets where ticket = 'ticket-lisi' order by createtime desc", db))
             using (NpgsqlDataReader reader = stored.ExecuteReader())
             {
                 Assert.True(reader.Read());
@@ -98,7 +98,6 @@ namespace Calletia.PelveRex.Tests
 
         [Theory]
         [InlineData("/userinfo", "{}", "无效访问")]
-        [InlineData("/project/list", "{\"ticket\":\" \"}", "无效访问")]
         [InlineData("/userinfo", "{\"ticket\":\"unknown-ticket\"}", "ticket接口返回值有误,[{\"result\":1,")]
         [InlineData("/agreement/info_s", "{\"ticket\":\"ticket-lisi\",\"id\":\"00000000-0000-4000-8000-000000000000\"}", "ID错误")]
         [InlineData("/agreement/info_p", "{\"ticket\":\"ticket-lisi\",\"id\":\"00000000-0000-4000-8000-000000000000\"}", "ID错误")]

@@ -36,7 +36,6 @@ namespace Furion.FriendlyException
             if (context.Exception is AppFriendlyException exception)
             {
                 context.Result = new BadRequestObjectResult(new { code = exception.ErrorCode, message = exception.Message });
-                context.ExceptionHandled = true;
             }
         }
     }
