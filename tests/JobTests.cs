@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Json;
 using System.Threading.Tasks;
 using Calletia.PelveRex.Tools;
 using Newtonsoft.Json.Linq;
@@ -91,7 +90,7 @@ namespace Calletia.PelveRex.Tests
         [InlineData("4b000000-0000-4000-8000-000000000001", "/xy/n1/agreement.pdf")]
         public async Task AgreementInfoStream_downloads_the_agreements_file(string id, string file)
         {
-            HttpResponseMessage response = await program.CreateClient().PostAsJsonAsync("/agreement/info_s", new { ticket = ZhangTicket, id });
+            HttpResponseMessage response = await program.SendAsync("/agreement/info_s", new { ticket = ZhangTicket, id });
 
             response.EnsureSuccessStatusCode();
             Assert.Equal("agreement.pdf", response.Content.Headers.ContentDisposition.FileName);

@@ -20,9 +20,14 @@ namespace Calletia.PelveRex.Tests
     {
         public IConfiguration Configuration => Services.GetRequiredService<IConfiguration>();
 
+        public Task<HttpResponseMessage> SendAsync(string route, object body)
+        {
+            return CreateClient().PostAsync(route, new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json"));
+        }
+
         public async Task<(int Status, JToken Body)> PostAsync(string route, object body)
         {
-            HttpResponseMessage response = await CreateClient().PostAsync(route, new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json"));
+            HttpResponseMessage response = await SendAsync(route, body);
             string text = await response.Content.ReadAsStringAsync();
             return ((int)response.StatusCode, text.Length == 0 ? null : JToken.Parse(text));
         }
