@@ -42,14 +42,17 @@ namespace Calletia.PelveRex.Tools
              {
                  response = (HttpWebResponse)webRequest.GetResponse();
              }
-             catch (WebException ex)
+             catch (WebException ex) when (ex.Response != null)
              {
                  response = ex.Response as HttpWebResponse;
              }
             
-             Stream stream = response.GetResponseStream();
-             StreamReader reader = new StreamReader(stream);
-             res = reader.ReadToEnd();
+             using (response)
+             using (Stream stream = response.GetResponseStream())
+             using (StreamReader reader = new StreamReader(stream))
+             {
+                 res = reader.ReadToEnd();
+             }
 
 
             return res;
