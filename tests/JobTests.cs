@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Calletia.PelveRex.Tools;
 using Newtonsoft.Json.Linq;
+using Npgsql;
 using Xunit;
 
 namespace Calletia.PelveRex.Tests
@@ -48,6 +49,23 @@ namespace Calletia.PelveRex.Tests
             Assert.Equal("杭政2023-001", (string)agreement["xyNo"]);
             Assert.Equal("1200000", (string)agreement["countValue"]);
             Assert.Equal(2, (int)body["policiesRegulationsLists"]["totalCount"]);
+
+            // an agreement whose record has no assessment yet is listed without its value
+            using NpgsqlConnection db = program.OpenDatabase();
+            new NpgsqlCommand(@"insert into investigatetable (id, projectid, expropriatedcardno) values ('2a000000-0000-4000-8000-0000000000ff', '1a000000-0000-4000-8000-000000000001', '330106198505050011');
+                insert into residentialagreement (id, projectid, investigatetableid) values ('4a000000-0000-4000-8000-0000000000ff', '1a000000-0000-4000-8000-000000000001', '2a000000-0000-4000-8000-0000000000ff')", db).ExecuteNonQuery();
+            try
+            {
+                var (unassessedStatus, unassessed) = await program.PostAsync("/project/list", new { ticket = LisiTicket });
+
+                Assert.Equal(200, unassessedStatus);
+                JToken listed = Assert.Single(unassessed["prjList"][0]["bcxyList"], a => (string)a["id"] == "4a000000-0000-4000-8000-0000000000ff");
+                Assert.Null((string)listed["countValue"]);
+            }
+            finally
+            {
+                new NpgsqlCommand("delete from residentialagreement where id = '4a000000-0000-4000-8000-0000000000ff'; delete from investigatetable where id = '2a000000-0000-4000-8000-0000000000ff'", db).ExecuteNonQuery();
+            }
         }
 
         [Fact]

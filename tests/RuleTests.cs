@@ -104,6 +104,11 @@ namespace Calletia.PelveRex.Tests
         [InlineData("/agreement/info_s", "{\"ticket\":\"ticket-lisi\",\"id\":\"4a000000-0000-4000-8000-000000000000\"}", "未上传附件")]
         [InlineData("/agreement/info_p", "{\"ticket\":\"ticket-lisi\",\"id\":\"4a000000-0000-4000-8000-000000000000\"}", "未上传附件")]
         [InlineData("/house_estimate/info", "{\"ticket\":\"ticket-lisi\",\"id\":\"3a000000-0000-4000-8000-000000000000\",\"type\":1}", "未评估或未上传附件")]
+        // the records of card 110101190001010000 are not 李四's
+        [InlineData("/agreement/info_s", "{\"ticket\":\"ticket-lisi\",\"id\":\"4a000000-0000-4000-8000-000000000001\"}", "ID错误")]
+        [InlineData("/agreement/info_p", "{\"ticket\":\"ticket-lisi\",\"id\":\"4b000000-0000-4000-8000-000000000001\"}", "ID错误")]
+        [InlineData("/house_estimate/info", "{\"ticket\":\"ticket-lisi\",\"id\":\"3a000000-0000-4000-8000-000000000001\",\"type\":1}", "ID错误")]
+        [InlineData("/house_estimate/info", "{\"ticket\":\"ticket-lisi\",\"id\":\"3b000000-0000-4000-8000-000000000001\",\"type\":2}", "ID错误")]
         public async Task Error_paths_answer_their_message(string route, string body, string message)
         {
             var (status, answer) = await program.PostAsync(route, JObject.Parse(body));

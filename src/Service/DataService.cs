@@ -96,6 +96,11 @@ namespace Calletia.PelveRex.Service
                     }.ToArray());
         }
 
+        private List<Guid?> GetDcbIds(string cardno)
+        {
+            return GetzzDcbsAsync(cardno).Result.Concat(GetfzzDcbsAsync(cardno).Result).Select(p => (Guid?)Guid.Parse(p.dcbId)).ToList();
+        }
+
         private async Task<List<H5IndexPrjModel>> GetPrjListAsync(IEnumerable<Dcbs> list_dcbs)
         {
             return await db.Ado.SqlQueryAsync<H5IndexPrjModel>(@$"select a.ID Prjid,a.area,a.AreaID,a.HouseAcquisitionDepartment as zsbm,a.CollectDecisionNo1 as year,(isnull(a.CollectDecisionNoHeadName,'')+'['+cast(a.CollectDecisionNo1 as varchar)+']'+ isnull(cast(a.CollectDecisionNo2 as varchar),'')+'号')
@@ -148,7 +153,7 @@ union all
                 p.FhpgList = list_fhpgs.Where(a => a.PrjId == p.PrjId).ToList();
 
                 var list_temp = list_bcxys.Where(a => a.PrjId == p.PrjId).ToList();
-                list_temp.ForEach(a => a.countValue = list_fhpgs.Where(b => b.dcbId == a.dcbId).First().countValue);
+                list_temp.ForEach(a => a.countValue = list_fhpgs.Where(b => b.dcbId == a.dcbId).FirstOrDefault()?.countValue);
                 p.BcxyList = list_temp;
                 listAreas.Add(Guid.Parse(p.AreaID));
             });
@@ -271,16 +276,17 @@ union all
             Guid? id = args.GetJsonGuidValue("id");
 
             JObject userInfoObj = GetInfoByTicket(ticket);
+            List<Guid?> dcbIds = GetDcbIds(userInfoObj["idnum"].ToString());
 
             string xyfileurl = "";
-            var entity = db.Queryable<ResidentialAgreement>().Where(p => p.ID == id).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
+            var entity = db.Queryable<ResidentialAgreement>().Where(p => p.ID == id && dcbIds.Contains(p.InvestigateTableID)).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
             if (entity != null)
             {
                 xyfileurl = entity.XyFile;
             }
             else
             {
-                var entity2 = db.Queryable<NonResidentialAgreement>().Where(p => p.ID == id).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
+                var entity2 = db.Queryable<NonResidentialAgreement>().Where(p => p.ID == id && dcbIds.Contains(p.NonInvestigateTableID)).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
                 if (entity2 != null)
                 {
                     xyfileurl = entity2.XyFile;
@@ -296,7 +302,7 @@ union all
             string yypath = file_dir + xyfileurl;
             FileInfo fileInfo = new FileInfo(yypath);
 
-            FileStreamResult result = new FileStreamResult(new FileStream(yypath, FileMode.Open), "application/octet-stream");
+            FileStreamResult result = new FileStreamResult(new FileStream(yypath, FileMode.Open, FileAccess.Read), "application/octet-stream");
             string filename = fileInfo.Name;
             result.FileDownloadName = filename;
             return result;
@@ -310,16 +316,17 @@ union all
             Guid? id = args.GetJsonGuidValue("id");
 
             JObject userInfoObj = GetInfoByTicket(ticket);
+            List<Guid?> dcbIds = GetDcbIds(userInfoObj["idnum"].ToString());
 
             string xyfileurl = "";
-            var entity = db.Queryable<ResidentialAgreement>().Where(p => p.ID == id).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
+            var entity = db.Queryable<ResidentialAgreement>().Where(p => p.ID == id && dcbIds.Contains(p.InvestigateTableID)).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
             if (entity != null)
             {
                 xyfileurl = entity.XyFile;
             }
             else
             {
-                var entity2 = db.Queryable<NonResidentialAgreement>().Where(p => p.ID == id).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
+                var entity2 = db.Queryable<NonResidentialAgreement>().Where(p => p.ID == id && dcbIds.Contains(p.NonInvestigateTableID)).Select(p => new { id = p.ID, XyFile = p.XyFile }).First();
                 if (entity2 != null)
                 {
                     xyfileurl = entity2.XyFile;
@@ -367,7 +374,7 @@ union all
                             filesUrls.Add(domain + xyfileurl + "-" + i.ToString() + ".jpg");
 
                             //设置标识位,标识此文件已经转码,上传过返回新的读取图片列表,不再重新生成
-                            if (i == 0)
+                            if (i == images.Count - 1)
                             {
                                 System.IO.File.WriteAllText(fileInfo.Directory.FullName + "\\lock", "lock");
                             }
@@ -398,6 +405,7 @@ union all
             int? type = args.GetJsonIntValue("type");
 
             JObject userInfoObj = GetInfoByTicket(ticket);
+            string cardno = userInfoObj["idnum"].ToString();
 
             FHPG entity = null;
             switch (type)
@@ -407,16 +415,18 @@ union all
                     entity = db.Ado.SqlQuery<FHPG>(@"select a.ID,b.HouseAddress,a.ValuationMethod,a.AssessmentNo,a.HousingAssessmentValue,a.countValue,a.AttachedAssessedValue,
                     a.DecorateAssessedValue,a.Remark,a.ExceedLandMoney,a.AtticAssessedValue,1 Type
                     from InvestigateTable_Assessment a inner join InvestigateTable b on a.InvestigateTableID=b.ID
-                    where a.ID=@ID", new { ID = id }).FirstOrDefault();
+                    where a.ID=@ID and b.ExpropriatedCardNo=@cardno", new { ID = id, cardno }).FirstOrDefault();
                     break;
                 //非住宅
                 case (2):
                     entity = db.Ado.SqlQuery<FHPG>(@"select a.ID,b.HouseAddress,a.ValuationMethod,a.AssessmentNo,a.HousingAssessmentValue,a.countValue,a.AttachedAssessedValue,
                     a.DecorateAssessedValue,a.Remark,a.ExceedLandMoney,2 Type
                     from NonInvestigateTable_Assessment a inner join NonResidentialInvestigateTable b on a.NonInvestigateTableID=b.ID 
-                    where a.ID=@ID", new { ID = id }).FirstOrDefault();
+                    where a.ID=@ID and b.PropertyRightCardNo=@cardno", new { ID = id, cardno }).FirstOrDefault();
                     break;
             }
+            if (entity == null)
+                throw Oops.Oh("ID错误");
             if (entity.ValuationMethod == 0)
             {
                 return entity;
@@ -500,7 +510,7 @@ union all
                             filesUrls.Add(domain + fileurl + "-" + i.ToString() + ".jpg");
 
                             //设置标识位,标识此文件已经转码,上传过返回新的读取图片列表,不再重新生成
-                            if (i == 0)
+                            if (i == images.Count - 1)
                             {
                                 System.IO.File.WriteAllText(fileInfo.Directory.FullName + "\\lock", "lock");
                             }
