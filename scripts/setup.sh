@@ -33,11 +33,13 @@ psql -At -h 127.0.0.1 -U pelverex -d pelverex -c "SELECT xyfile FROM residential
 
 state=/var/tmp/pelverex
 mkdir -p "$state"
-if [ -f "$state/signon.pid" ] && kill "$(cat "$state/signon.pid")" 2>/dev/null; then
-  while kill -0 "$(cat "$state/signon.pid")" 2>/dev/null; do sleep 1; done
+# found by its command line: a pid kept in a file may belong to another process after a restart
+signon='^dotnet bin/Debug/net10.0/SignOn.dll'
+if pkill -f "$signon"; then
+  while pgrep -f "$signon" >/dev/null; do sleep 1; done
 fi
 dotnet build -v q -nologo stubs/SignOn
-(cd stubs/SignOn; nohup dotnet bin/Debug/net10.0/SignOn.dll >"$state/signon.log" 2>&1 </dev/null & echo $! >"$state/signon.pid")
+(cd stubs/SignOn; nohup dotnet bin/Debug/net10.0/SignOn.dll >"$state/signon.log" 2>&1 </dev/null &)
 for _ in $(seq 60); do
   curl -s -o /dev/null -X POST http://127.0.0.1:5081/ticket && exit 0
   sleep 1
