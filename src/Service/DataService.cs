@@ -47,8 +47,8 @@ namespace Calletia.PelveRex.Service
         [HttpPost("/userinfo"), AllowAnonymous]
         public object GetUserInfo([FromBody] JObject args)
         {
-            string keyname = args.GetJsonValue("ticket");
-            JObject userInfoObj = GetInfoByTicket(keyname);
+            string ticket = args.GetJsonValue("ticket");
+            JObject userInfoObj = GetInfoByTicket(ticket);
             return new ZhelibanUserInfo
             {
                 CardId = userInfoObj["idnum"].ToString(),
@@ -152,9 +152,9 @@ union all
             {
                 p.FhpgList = list_fhpgs.Where(a => a.PrjId == p.PrjId).ToList();
 
-                var list_temp = list_bcxys.Where(a => a.PrjId == p.PrjId).ToList();
-                list_temp.ForEach(a => a.countValue = list_fhpgs.Where(b => b.dcbId == a.dcbId).FirstOrDefault()?.countValue);
-                p.BcxyList = list_temp;
+                var list_prj_bcxys = list_bcxys.Where(a => a.PrjId == p.PrjId).ToList();
+                list_prj_bcxys.ForEach(a => a.countValue = list_fhpgs.Where(b => b.dcbId == a.dcbId).FirstOrDefault()?.countValue);
+                p.BcxyList = list_prj_bcxys;
                 listAreas.Add(Guid.Parse(p.AreaID));
             });
 
@@ -200,37 +200,37 @@ union all
 
                 string datatype = "json";
                 string reqUrl = App.Configuration["zlb_setting:ticket_url"].Replace("{servicecode}", servicecode).Replace("{time}", time).Replace("{sign}", sign).Replace("{ticket}", ticket).Replace("{datatype}", datatype);
-                var test = HttpHelper.CallUrl(reqUrl, "");
+                var tokenResponse = HttpHelper.CallUrl(reqUrl, "");
                 JObject tokenObj = null;
                 try
                 {
-                    tokenObj = JObject.Parse(test);
+                    tokenObj = JObject.Parse(tokenResponse);
                 }
 
                 catch (JsonReaderException)
                 {
-                    throw Oops.Oh("ticket接口返回值有误,[" + test + "]");
+                    throw Oops.Oh("ticket接口返回值有误,[" + tokenResponse + "]");
                 }
 
                 if (tokenObj["result"].Value<int>() != 0)
-                    throw Oops.Oh(tokenObj["result"].Value<int>(), "ticket接口返回值有误,[" + test + "]");
+                    throw Oops.Oh(tokenObj["result"].Value<int>(), "ticket接口返回值有误,[" + tokenResponse + "]");
 
                 time = DateTime.Now.ToString("yyyyMMddHHmmss");
                 sign = MD5Encryption.Encrypt(servicecode + servicepwd + time);
                 reqUrl = App.Configuration["zlb_setting:token_url"].Replace("{servicecode}", servicecode).Replace("{time}", time).Replace("{sign}", sign).Replace("{token}", tokenObj["token"].ToString()).Replace("{datatype}", datatype);
-                var test2 = HttpHelper.CallUrl(reqUrl, "");
+                var userResponse = HttpHelper.CallUrl(reqUrl, "");
                 JObject userObj = null;
                 try
                 {
-                    userObj = JObject.Parse(test2);
+                    userObj = JObject.Parse(userResponse);
 
                 }
                 catch (JsonReaderException)
                 {
-                    throw Oops.Oh("token接口返回值有误,[" + test2 + "]");
+                    throw Oops.Oh("token接口返回值有误,[" + userResponse + "]");
                 }
                 if (userObj["result"].Value<int>() != 0)
-                    throw Oops.Oh(userObj["result"].Value<int>(), "ticket接口返回值有误,[" + test2 + "]");
+                    throw Oops.Oh(userObj["result"].Value<int>(), "ticket接口返回值有误,[" + userResponse + "]");
 
 
                 int insertcount = db.Insertable<zjzwfwTickets>(new zjzwfwTickets
@@ -241,7 +241,7 @@ union all
                     UserName = userObj["username"].ToString(),
                     ExpireTime = DateTime.Now.AddHours(4),
                     CreateTime = DateTime.Now,
-                    OriginalResponse = test2
+                    OriginalResponse = userResponse
                 }).ExecuteCommand();
 
                 if (insertcount <= 0)
@@ -299,10 +299,10 @@ union all
                 throw Oops.Oh("未上传附件");
 
             string file_dir = App.Configuration["valrarix_file_path"];
-            string yypath = file_dir + xyfileurl;
-            FileInfo fileInfo = new FileInfo(yypath);
+            string xyfile = file_dir + xyfileurl;
+            FileInfo fileInfo = new FileInfo(xyfile);
 
-            FileStreamResult result = new FileStreamResult(new FileStream(yypath, FileMode.Open, FileAccess.Read), "application/octet-stream");
+            FileStreamResult result = new FileStreamResult(new FileStream(xyfile, FileMode.Open, FileAccess.Read), "application/octet-stream");
             string filename = fileInfo.Name;
             result.FileDownloadName = filename;
             return result;
@@ -345,8 +345,8 @@ union all
 
             if (System.IO.File.Exists(fileInfo.Directory?.ToString() + "\\lock"))
             {
-                int cous = fileInfo.Directory.GetFiles(fileInfo.Name + "-*.jpg").Length;
-                for (int a = 0; a < cous; a++)
+                int count = fileInfo.Directory.GetFiles(fileInfo.Name + "-*.jpg").Length;
+                for (int a = 0; a < count; a++)
                 {
                     filesUrls.Add(domain + xyfileurl + "-" + a.ToString() + ".jpg");
                 }
@@ -479,12 +479,12 @@ union all
             List<string> filesUrls = new List<string>();
             string file_dir = App.Configuration["valrarix_file_path"];
             string domain = App.Configuration["valrarix_domain"];
-            string xyfile = file_dir + fileurl;
-            FileInfo fileInfo = new FileInfo(xyfile);
+            string file = file_dir + fileurl;
+            FileInfo fileInfo = new FileInfo(file);
             if (System.IO.File.Exists(fileInfo.Directory?.ToString() + "\\lock"))
             {
-                int cous = fileInfo.Directory.GetFiles(fileInfo.Name + "-*.jpg").Length;
-                for (int a = 0; a < cous; a++)
+                int count = fileInfo.Directory.GetFiles(fileInfo.Name + "-*.jpg").Length;
+                for (int a = 0; a < count; a++)
                 {
                     filesUrls.Add(domain + fileurl + "-" + a.ToString() + ".jpg");
                 }
@@ -497,14 +497,14 @@ union all
                 {
                     try
                     {
-                        images.Read(xyfile, settings);
+                        images.Read(file, settings);
 
                         for (int i = 0; i < images.Count; i++)
                         {
                             MagickImage image = (MagickImage)images[i];
                             image.Format = MagickFormat.Jpg;
 
-                            string newimgname = xyfile + "-" + i.ToString() + ".jpg";
+                            string newimgname = file + "-" + i.ToString() + ".jpg";
                             image.Write(newimgname);
 
                             filesUrls.Add(domain + fileurl + "-" + i.ToString() + ".jpg");
