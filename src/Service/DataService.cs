@@ -303,8 +303,7 @@ union all
             FileInfo fileInfo = new FileInfo(xyfile);
 
             FileStreamResult result = new FileStreamResult(new FileStream(xyfile, FileMode.Open, FileAccess.Read), "application/octet-stream");
-            string filename = fileInfo.Name;
-            result.FileDownloadName = filename;
+            result.FileDownloadName = fileInfo.Name;
             return result;
         }
 
@@ -365,7 +364,7 @@ union all
 
                         for (int i = 0; i < images.Count; i++)
                         {
-                            MagickImage image = (MagickImage)images[i];
+                            var image = images[i];
                             image.Format = MagickFormat.Jpg;
 
                             string newimgname = xyfile + "-" + i.ToString() + ".jpg";
@@ -501,7 +500,7 @@ union all
 
                         for (int i = 0; i < images.Count; i++)
                         {
-                            MagickImage image = (MagickImage)images[i];
+                            var image = images[i];
                             image.Format = MagickFormat.Jpg;
 
                             string newimgname = file + "-" + i.ToString() + ".jpg";

@@ -8,8 +8,7 @@ namespace Calletia.PelveRex.Tools
         public static string GetZlbSecretKey()
         {
             // The key name must match the configuration entry exactly.
-            var key = Furion.App.GetConfig<string>("ZlbSecretKey");
-            return key;
+            return Furion.App.GetConfig<string>("ZlbSecretKey");
         }
     }
 }
